@@ -1,0 +1,144 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+using Application = System.Windows.Forms.Application;
+
+namespace DelTorrent
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            // Load is hooked before InitializeComponent, so Form1_Load runs when the form is first
+            // shown, after the controls exist.
+            base.Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string appData = Environment.GetEnvironmentVariable("APPDATA");
+                // The cleanup folder is fixed under APPDATA and ignores the folder saved in
+                // Settings.ini.
+                string clientFolder = appData + "\\uTorrent\\";
+                string tempFolder = Environment.GetEnvironmentVariable("TEMP") + "\\";
+                // Throws if the folder is missing; the catch below then shows the message and the
+                // temp folder is skipped.
+                string[] clientFiles = Directory.GetFiles(clientFolder, "*.torrent");
+                int index = 0;
+                string clientFile;
+                while (index < clientFiles.Length)
+                {
+                    clientFile = clientFiles[index];
+                    // A failed delete stops the loop, and any remaining files, including those in
+                    // TEMP, are left in place.
+                    File.Delete(clientFile);
+                    checked
+                    {
+                        ++index;
+                    }
+                }
+
+                string[] tempFiles = Directory.GetFiles(tempFolder, "*.torrent");
+                foreach (string tempFile in tempFiles)
+                {
+                    string path = tempFile;
+                    File.Delete(path);
+                }
+
+                // Appended only when both folders were processed without an exception.
+                TextBox1.AppendText("\r\n!!! FILES DELETED !!!");
+            }
+            catch (Exception exception)
+            {
+                ProjectData.SetProjectError(exception);
+                Exception ex = exception;
+                MessageBox.Show(ex.Message);
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Settings.ini is a relative path, so it is resolved against the current working
+            // directory, not the exe folder.
+            if (File.Exists("Settings.ini"))
+            {
+                Button2.Text = "Reset Folder";
+                string readAllText = File.ReadAllText("Settings.ini");
+                // The whole file text is used as the path, so a trailing newline or space in the
+                // file would break the lookup.
+                string[] files = Directory.GetFiles(readAllText, "*.torrent");
+                TextBox1.AppendText("\r\n");
+                if (files.Length > 0)
+                {
+                    string[] array = files;
+                    for (int i = 0; i < array.Length; i = checked(i + 1))
+                    {
+                        string path = array[i];
+                        // Clears read-only and other attributes so the files can be deleted later.
+                        File.SetAttributes(path, FileAttributes.Normal);
+                        // Strips the folder prefix to show bare file names; e.g. C:\T\a.torrent
+                        // with folder C:\T gives a.torrent.
+                        string value = path.Replace(readAllText + "\\", "");
+                        TextBox1.AppendText(value + "\r\n");
+                    }
+                }
+                else
+                {
+                    // With nothing listed, Delete is disabled even though the fixed cleanup
+                    // folders may still hold files.
+                    Button1.Enabled = false;
+                    TextBox1.AppendText("No torrent files found!");
+                }
+            }
+            else
+            {
+                Button2.Text = "Set Folder";
+                Button1.Enabled = false;
+                Button3.Enabled = false;
+                MessageBox.Show("Before you can use this application, you must set the uTorrent folder path.\r\nTo do so, click the 'Set Folder' button and navigate to your uTorrent root folder.", "Set Folder...", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            // Throws if Settings.ini is absent; on load Button3 is disabled in that case.
+            string readAllText = File.ReadAllText("Settings.ini");
+            // Quotes the path so folders with spaces reach explorer as a single argument.
+            Process.Start("explorer.exe", "\"" + readAllText + "\"");
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            checked
+            {
+                FBD1.RootFolder = Environment.SpecialFolder.ApplicationData;
+                if (FBD1.ShowDialog() == DialogResult.OK)
+                {
+                    // Overwrites the stored folder; nothing is added after the path.
+                    File.WriteAllText("Settings.ini", FBD1.SelectedPath);
+                    Button1.Enabled = true;
+                    Button3.Enabled = true;
+                    Button2.Text = "Reset Folder";
+                    // Restarting re-runs Form1_Load so the list shows the new folder; the button
+                    // changes above only last until then.
+                    Application.Restart();
+                }
+            }
+        }
+
+        private void Label1_Click(object sender, EventArgs e)
+        {
+            string uri = "https://github.com/rentatix";
+            Process.Start("explorer.exe", uri);
+        }
+    }
+}
