@@ -6,5 +6,15 @@ namespace DelTorrent
     /// </summary>
     public class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
+        [global::System.STAThread()]
+        public static void Main(string[] args)
+        {
+            global::DelTorrent.My.MyProject.Application.Run(args);
+        }
+
+        protected override void OnCreateMainForm()
+        {
+            MainForm = global::DelTorrent.My.MyProject.Forms.Form1;
+        }
     }
 }
