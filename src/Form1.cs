@@ -24,10 +24,8 @@ namespace DelTorrent
         {
             try
             {
-                string appData = Environment.GetEnvironmentVariable("APPDATA");
-                // The cleanup folder is fixed under APPDATA and ignores the folder saved in
-                // Settings.ini.
-                string clientFolder = appData + "\\uTorrent\\";
+                // The cleanup folder is the one saved in Settings.ini, as Form1_Load lists it.
+                string clientFolder = File.ReadAllText("Settings.ini") + "\\";
                 string tempFolder = Environment.GetEnvironmentVariable("TEMP") + "\\";
                 // Throws if the folder is missing; the catch below then shows the message and the
                 // temp folder is skipped.
@@ -93,8 +91,8 @@ namespace DelTorrent
                 }
                 else
                 {
-                    // With nothing listed, Delete is disabled even though the fixed cleanup
-                    // folders may still hold files.
+                    // With nothing listed, Delete is disabled even though TEMP may still hold
+                    // files.
                     Button1.Enabled = false;
                     TextBox1.AppendText("No torrent files found!");
                 }
