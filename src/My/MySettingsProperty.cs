@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace DelTorrent.My
 {
     [global::Microsoft.VisualBasic.CompilerServices.StandardModule()]
