@@ -72,8 +72,9 @@ namespace DelTorrent
                 Button2.Text = "Reset Folder";
                 string readAllText = File.ReadAllText("Settings.ini");
                 // The whole file text is used as the path, so a trailing newline or space in the
-                // file would break the lookup.
-                string[] files = Directory.GetFiles(readAllText, "*.torrent");
+                // file would break the lookup. A folder that is gone lists nothing, so it can be
+                // reset.
+                string[] files = Directory.Exists(readAllText) ? Directory.GetFiles(readAllText, "*.torrent") : new string[0];
                 TextBox1.AppendText("\r\n");
                 if (files.Length > 0)
                 {

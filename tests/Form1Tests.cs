@@ -66,13 +66,17 @@ namespace DelTorrent.Tests
             Assert.True(form.Button1.Enabled);
         }
 
-        [Fact]
-        public void EmptyFolderSaysSoAndDisablesDelete()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EmptyOrMissingFolderSaysSoAndDisablesDelete(bool missing)
         {
             Touch(folder, "other.txt");
+            if (missing) Directory.Delete(folder, true);
             Form1 form = Shown();
             Assert.Contains("No torrent files found!", form.TextBox1.Text);
             Assert.False(form.Button1.Enabled);
+            Assert.Equal("Reset Folder", form.Button2.Text);
         }
 
         [Fact]
