@@ -3,11 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-
-using Application = System.Windows.Forms.Application;
-
 namespace DelTorrent
 {
     public partial class Form1 : Form
@@ -30,36 +25,25 @@ namespace DelTorrent
                 // Throws if the folder is missing; the catch below then shows the message and the
                 // temp folder is skipped.
                 string[] clientFiles = Directory.GetFiles(clientFolder, "*.torrent");
-                int index = 0;
-                string clientFile;
-                while (index < clientFiles.Length)
+                foreach (string clientFile in clientFiles)
                 {
-                    clientFile = clientFiles[index];
                     // A failed delete stops the loop, and any remaining files, including those in
                     // TEMP, are left in place.
                     File.Delete(clientFile);
-                    checked
-                    {
-                        ++index;
-                    }
                 }
 
                 string[] tempFiles = Directory.GetFiles(tempFolder, "*.torrent");
                 foreach (string tempFile in tempFiles)
                 {
-                    string path = tempFile;
-                    File.Delete(path);
+                    File.Delete(tempFile);
                 }
 
                 // Appended only when both folders were processed without an exception.
                 TextBox1.AppendText("\r\n!!! FILES DELETED !!!");
             }
-            catch (Exception exception)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception);
-                Exception ex = exception;
                 MessageBox.Show(ex.Message);
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -70,24 +54,22 @@ namespace DelTorrent
             if (File.Exists("Settings.ini"))
             {
                 Button2.Text = "Reset Folder";
-                string readAllText = File.ReadAllText("Settings.ini");
+                string clientFolder = File.ReadAllText("Settings.ini");
                 // The whole file text is used as the path, so a trailing newline or space in the
                 // file would break the lookup. A folder that is gone lists nothing, so it can be
                 // reset.
-                string[] files = Directory.Exists(readAllText) ? Directory.GetFiles(readAllText, "*.torrent") : new string[0];
+                string[] files = Directory.Exists(clientFolder) ? Directory.GetFiles(clientFolder, "*.torrent") : new string[0];
                 TextBox1.AppendText("\r\n");
                 if (files.Length > 0)
                 {
-                    string[] array = files;
-                    for (int i = 0; i < array.Length; i = checked(i + 1))
+                    foreach (string path in files)
                     {
-                        string path = array[i];
                         // Clears read-only and other attributes so the files can be deleted later.
                         File.SetAttributes(path, FileAttributes.Normal);
                         // Strips the folder prefix to show bare file names; e.g. C:\T\a.torrent
                         // with folder C:\T gives a.torrent.
-                        string value = path.Replace(readAllText + "\\", "");
-                        TextBox1.AppendText(value + "\r\n");
+                        string fileName = path.Replace(clientFolder + "\\", "");
+                        TextBox1.AppendText(fileName + "\r\n");
                     }
                 }
                 else
@@ -110,34 +92,30 @@ namespace DelTorrent
         private void Button3_Click(object sender, EventArgs e)
         {
             // Throws if Settings.ini is absent; on load Button3 is disabled in that case.
-            string readAllText = File.ReadAllText("Settings.ini");
+            string clientFolder = File.ReadAllText("Settings.ini");
             // Quotes the path so folders with spaces reach explorer as a single argument.
-            Process.Start("explorer.exe", "\"" + readAllText + "\"");
+            Process.Start("explorer.exe", "\"" + clientFolder + "\"");
         }
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            checked
+            FBD1.RootFolder = Environment.SpecialFolder.ApplicationData;
+            if (FBD1.ShowDialog() == DialogResult.OK)
             {
-                FBD1.RootFolder = Environment.SpecialFolder.ApplicationData;
-                if (FBD1.ShowDialog() == DialogResult.OK)
-                {
-                    // Overwrites the stored folder; nothing is added after the path.
-                    File.WriteAllText("Settings.ini", FBD1.SelectedPath);
-                    Button1.Enabled = true;
-                    Button3.Enabled = true;
-                    Button2.Text = "Reset Folder";
-                    // Restarting re-runs Form1_Load so the list shows the new folder; the button
-                    // changes above only last until then.
-                    Application.Restart();
-                }
+                // Overwrites the stored folder; nothing is added after the path.
+                File.WriteAllText("Settings.ini", FBD1.SelectedPath);
+                Button1.Enabled = true;
+                Button3.Enabled = true;
+                Button2.Text = "Reset Folder";
+                // Restarting re-runs Form1_Load so the list shows the new folder; the button
+                // changes above only last until then.
+                Application.Restart();
             }
         }
 
         private void Label1_Click(object sender, EventArgs e)
         {
-            string uri = "https://github.com/rentatix";
-            Process.Start("explorer.exe", uri);
+            Process.Start("explorer.exe", "https://github.com/rentatix");
         }
     }
 }
