@@ -3,8 +3,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace DelTorrent
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -52,7 +50,7 @@ namespace DelTorrent
             // TextBox1
             // 
             TextBox1.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox1.Font = new global::System.Drawing.Font("Segoe UI", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            TextBox1.Font = new global::System.Drawing.Font("Segoe UI", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox1.Location = new global::System.Drawing.Point(13, 43);
             TextBox1.Multiline = true;
             TextBox1.Name = "TextBox1";
@@ -101,7 +99,7 @@ namespace DelTorrent
             Controls.Add(Button3);
             Controls.Add(TextBox1);
             Controls.Add(Button1);
-            Font = new global::System.Drawing.Font("Segoe UI", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte(0));
+            Font = new global::System.Drawing.Font("Segoe UI", 8.25F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
             Icon = (global::System.Drawing.Icon)resources.GetObject("$this.Icon");
             MaximizeBox = false;
             MaximumSize = new global::System.Drawing.Size(700, 489);
