@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -104,16 +103,6 @@ namespace DelTorrent.My
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
         internal sealed partial class MyForms
         {
-            /// <summary>
-            /// Always returns true so it can sit in an exception filter: it records the error and
-            /// lets the filter go on to its real test.
-            /// </summary>
-            private static bool SetProjectError(Exception exception)
-            {
-                ProjectData.SetProjectError(exception);
-                return true;
-            }
-
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
             private static T Create__Instance__<T>(T instance) where T : global::System.Windows.Forms.Form, new()
@@ -149,7 +138,7 @@ namespace DelTorrent.My
                         // failures arrive wrapped in TargetInvocationException.
                         return new T();
                     }
-                    catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is not null)
+                    catch (global::System.Reflection.TargetInvocationException ex) when (ex.InnerException is not null)
                     {
                         // Rethrows with the inner message so the real constructor error is shown,
                         // not the reflection wrapper; a wrapper without an inner exception passes
@@ -187,7 +176,7 @@ namespace DelTorrent.My
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -248,7 +237,7 @@ namespace DelTorrent.My
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [global::System.Diagnostics.DebuggerHidden()]

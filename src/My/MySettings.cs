@@ -1,8 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-
-using Microsoft.VisualBasic.CompilerServices;
-
 #pragma warning disable CS0162
 #pragma warning disable CS0219
 #pragma warning disable CS0414
@@ -19,7 +14,7 @@ namespace DelTorrent.My
         /// </summary>
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -41,26 +36,12 @@ namespace DelTorrent.My
                 // check inside the lock stops two threads both subscribing.
                 if (!addedHandler)
                 {
-                    object obj = addedHandlerLockObject;
-                    // Locking a value type would box a new object on every call and so never
-                    // exclude anything; this check rejects that case.
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        System.Threading.Monitor.Enter(obj, ref lockTaken);
                         if (!addedHandler)
                         {
                             global::DelTorrent.My.MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        // Exit only if Enter really took the lock, or Monitor.Exit would throw.
-                        if (lockTaken)
-                        {
-                            System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
